@@ -72,7 +72,7 @@ namespace English_Magic8Ball
                 richTextBox1.Clear();
 
                 Random random7 = randomGenerator;
-                int ranInt1 = random7.Next(0, 4);
+                int ranInt1 = random7.Next(0, 5);
                 int ranInt2 = random7.Next(0, 4);
 
                 switch (ranInt1)

@@ -172,6 +172,36 @@ namespace English_Magic8Ball.Tests
             Assert.IsFalse(form1.IsDisposed);
         }
 
+        [Test]
+        public void Ask_CanPickTheLastAnswerGroup()
+        {
+            FieldInfo generator = typeof(Form1).GetField("randomGenerator", BindingFlags.NonPublic | BindingFlags.Static);
+            object random = generator.GetValue(null);
+            generator.SetValue(null, new HighestPick());
+            try
+            {
+                box.AppendText("Where am I?");
+                Field<Button>(form1, "button1").PerformClick();
+
+                Assert.IsTrue(WaitFor(() => !box.Text.Contains(Thinking), 8), "no answer after 7 s");
+                Assert.AreEqual("Totally!!!!", box.Text.Trim());
+                Assert.IsTrue(WaitFor(() => box.Text.Trim() == Prompt, 8), "the ask did not finish");
+            }
+            finally
+            {
+                generator.SetValue(null, random);
+            }
+        }
+
+        // Always picks the top of the range asked for.
+        private class HighestPick : Random
+        {
+            public override int Next(int minValue, int maxValue)
+            {
+                return maxValue - 1;
+            }
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
