@@ -118,7 +118,7 @@ namespace English_Magic8Ball.Tests
                 bool rtfFilter = false;
                 AnswerDialog(dialog =>
                 {
-                    rtfFilter = dialog.Controls.OfType<ComboBox>().Any(box => box.Text == "RTF Files");
+                    rtfFilter = dialog.Controls.OfType<ComboBox>().Any(comboBox => comboBox.Text == "RTF Files");
                     dialog.ActiveControl.Text = file;
                     dialog.AcceptButton.PerformClick();
                 });
