@@ -63,24 +63,21 @@ namespace English_Magic8Ball
                 richTextBox1.SelectionColor = Color.MediumBlue;         //default color 
                 richTextBox1.AppendText("Thinking About Your Answer, Please Wait...\r\n");
 
-                Random random2 = randomGenerator;
-                int RanNumb = random2.Next(1, 8);
+                int RanNumb = randomGenerator.Next(1, 8);
 
 
                 await Task.Delay(1000 * RanNumb);
 
                 richTextBox1.Clear();
 
-                Random random7 = randomGenerator;
-                int ranInt1 = random7.Next(0, 5);
-                int ranInt2 = random7.Next(0, 4);
+                int ranInt1 = randomGenerator.Next(0, 5);
+                int ranInt2 = randomGenerator.Next(0, 4);
 
                 switch (ranInt1)
                 {
                     case 0:
-                        Random random8 = randomGenerator;
-                        int ranInt3 = random8.Next(0, 20);
-                        int ranInt4 = random8.Next(0, 20);
+                        int ranInt3 = randomGenerator.Next(0, 20);
+                        int ranInt4 = randomGenerator.Next(0, 20);
 
                         switch (ranInt3)
                         {
@@ -208,9 +205,8 @@ namespace English_Magic8Ball
                         break;
 
                     case 1:
-                        Random random9 = randomGenerator;
-                        int ranInt5 = random9.Next(0, 20);
-                        int ranInt6 = random9.Next(0, 20);
+                        int ranInt5 = randomGenerator.Next(0, 20);
+                        int ranInt6 = randomGenerator.Next(0, 20);
 
                         switch (ranInt5)
                         {
@@ -338,9 +334,8 @@ namespace English_Magic8Ball
                         break;
 
                     case 2:
-                        Random random0 = randomGenerator;
-                        int ranInt7 = random0.Next(0, 20);
-                        int ranInt8 = random0.Next(0, 20);
+                        int ranInt7 = randomGenerator.Next(0, 20);
+                        int ranInt8 = randomGenerator.Next(0, 20);
 
                         switch (ranInt7)
                         {
@@ -468,9 +463,8 @@ namespace English_Magic8Ball
                         break;
 
                     case 3:
-                        Random random = randomGenerator;
-                        int ranInt9 = random.Next(0, 20);
-                        int ranInt10 = random.Next(0, 20);
+                        int ranInt9 = randomGenerator.Next(0, 20);
+                        int ranInt10 = randomGenerator.Next(0, 20);
 
                         switch (ranInt9)
                         {
@@ -598,9 +592,8 @@ namespace English_Magic8Ball
                         break;
 
                     case 4:
-                        Random random1 = randomGenerator;
-                        int ranInt11 = random1.Next(0, 2);
-                        int ranInt12 = random1.Next(0, 2);
+                        int ranInt11 = randomGenerator.Next(0, 2);
+                        int ranInt12 = randomGenerator.Next(0, 2);
 
                         switch (ranInt11)
                         {
@@ -760,9 +753,8 @@ namespace English_Magic8Ball
         private void RanFontColor()
         {
 
-            Random random10 = randomGenerator;
-            int ranInt13 = random10.Next(0, 22);
-            int ranInt14 = random10.Next(0, 22);
+            int ranInt13 = randomGenerator.Next(0, 22);
+            int ranInt14 = randomGenerator.Next(0, 22);
 
             switch (ranInt13)
             {
@@ -859,9 +851,8 @@ namespace English_Magic8Ball
         private void RanFontSize()
         {
 
-            Random random11 = randomGenerator;
-            int ranInt15 = random11.Next(0, 7);
-            int ranInt16 = random11.Next(0, 7);
+            int ranInt15 = randomGenerator.Next(0, 7);
+            int ranInt16 = randomGenerator.Next(0, 7);
 
             switch (ranInt15)
             {
