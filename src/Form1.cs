@@ -71,13 +71,11 @@ namespace English_Magic8Ball
                 richTextBox1.Clear();
 
                 int ranInt1 = randomGenerator.Next(0, 5);
-                int ranInt2 = randomGenerator.Next(0, 4);
 
                 switch (ranInt1)
                 {
                     case 0:
                         int ranInt3 = randomGenerator.Next(0, 20);
-                        int ranInt4 = randomGenerator.Next(0, 20);
 
                         switch (ranInt3)
                         {
@@ -206,7 +204,6 @@ namespace English_Magic8Ball
 
                     case 1:
                         int ranInt5 = randomGenerator.Next(0, 20);
-                        int ranInt6 = randomGenerator.Next(0, 20);
 
                         switch (ranInt5)
                         {
@@ -335,7 +332,6 @@ namespace English_Magic8Ball
 
                     case 2:
                         int ranInt7 = randomGenerator.Next(0, 20);
-                        int ranInt8 = randomGenerator.Next(0, 20);
 
                         switch (ranInt7)
                         {
@@ -464,7 +460,6 @@ namespace English_Magic8Ball
 
                     case 3:
                         int ranInt9 = randomGenerator.Next(0, 20);
-                        int ranInt10 = randomGenerator.Next(0, 20);
 
                         switch (ranInt9)
                         {
@@ -593,7 +588,6 @@ namespace English_Magic8Ball
 
                     case 4:
                         int ranInt11 = randomGenerator.Next(0, 2);
-                        int ranInt12 = randomGenerator.Next(0, 2);
 
                         switch (ranInt11)
                         {
@@ -754,7 +748,6 @@ namespace English_Magic8Ball
         {
 
             int ranInt13 = randomGenerator.Next(0, 22);
-            int ranInt14 = randomGenerator.Next(0, 22);
 
             switch (ranInt13)
             {
@@ -852,7 +845,6 @@ namespace English_Magic8Ball
         {
 
             int ranInt15 = randomGenerator.Next(0, 7);
-            int ranInt16 = randomGenerator.Next(0, 7);
 
             switch (ranInt15)
             {
