@@ -880,7 +880,7 @@ namespace English_Magic8Ball
 
         private void richTextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 button1_Click(this, new EventArgs());
             }
