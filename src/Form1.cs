@@ -625,7 +625,7 @@ namespace English_Magic8Ball
         public void SaveMyFile()
         {
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            SaveFileDialog1.DefaultExt = "*rft";
+            SaveFileDialog1.DefaultExt = "rtf";
             SaveFileDialog1.Filter = "RTF Files|*.rtf";
             if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName.Length > 0)
             {
